@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Windows.Forms;
+using OxyPlot;
+using UsbDevicesDotNet;
+using Quartz;
+using Quartz.Impl;
+#pragma warning disable 0105
+using System.Resources;
+#pragma warning restore 0105
+using OxyPlot.Series;
+using OxyPlot.Axes;
+using System.Net.NetworkInformation;
+using System.Web;
+namespace TestMouse
+{
+    /// <summary>
+    /// Reply shapes returned by the server, plus helpers that read them.
+    /// </summary>
+    class JSONHelper
+    {  
+        public class LoginHelper
+        {
+            /// <summary>
+            /// Every field is a string, including the id, score, birthday and token, so numbers and
+            /// dates stay as text.
+            /// </summary>
+            public class LoginData
+            {
+                public string user_id { get; set; }
+                public string user_Name { get; set; }
+                public string user_level { get; set; }
+                public string user_score { get; set; }
+                public string user_signature { get; set; }
+                public string user_true_name { get; set; }
+                public string user_Gender { get; set; }
+                public string user_AvatarURL { get; set; }
+                public string user_birthday { get; set; }
+                public string user_phone_number { get; set; }
+                public string user_token { get; set; }
+            }
+            /// <summary>
+            /// The code here is a string, while the mouse replies use an int code.
+            /// </summary>
+            public class RootObject
+            {
+                public string code { get; set; }
+                public string msg { get; set; }
+                public LoginData data { get; set; }
+            }            
+            public static List<LoginHelper.LoginData> GetLoginDataList(string strJSON)
+            {
+                return null;
+            }           
+        }
+        /// <summary>
+        /// Same code and msg as the login reply, but without a data payload.
+        /// </summary>
+        public class RootObjectOrg
+        {
+            public string code { get; set; }
+            public string msg { get; set; }
+        }
+        public class MouseInfo
+        {
+            public class MouseBrandData
+            {
+                public int id { get; set; }
+                public string c_name { get; set; }
+            }
+            /// <summary>
+            /// The list holds one entry per brand; each entry pairs an int id with a name.
+            /// </summary>
+            public class MouseBrand
+            {
+                public int code { get; set; }
+                public string msg { get; set; }
+                public List<MouseBrandData> data { get; set; }
+            }
+            public class MouseModelData
+            {
+                public int id { get; set; }
+                public string model { get; set; }
+            }
+            public class MouseModel
+            {
+                public int code { get; set; }
+                public string msg { get; set; }
+                public List<MouseModelData> data { get; set; }
+            }
+        }
+        /// <summary>
+        /// The JIT never inlines this method, so it stays its own stack frame.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void GetJSONCode(string strJSON,ref string strCode, ref string strMsg)
+        {
+                    
+        }
+    }
+}
