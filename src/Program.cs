@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Windows.Forms;
@@ -14,6 +15,20 @@ using System.Net.NetworkInformation;
 using System.Web;
 namespace TestMouse
 {
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FrmMouseRateFullScreen());
+        }
+    }
+
     /// <summary>
     /// Reply shapes returned by the server, plus helpers that read them.
     /// </summary>
