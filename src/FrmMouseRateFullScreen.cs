@@ -76,7 +76,8 @@ namespace TestMouse
         /// </summary>
         public long MaxHz
         {
-            get;set;
+            get { return lMouseMaxHz; }
+            set { lMouseMaxHz = value; }
         }
 
         public long AvgHz
@@ -147,11 +148,11 @@ namespace TestMouse
                     // rate of 500 Hz.
                     SetTxt(FrmMouseRateFullScreen.count);
 
+                    FrmMouseRateFullScreen.count = 0;
                     //第2秒检查
                     Thread.Sleep(1000);
-                    // At the second check count has not been reset, so it covers two seconds; 500
-                    // Hz gives 1000 here, and this two-second total is the value compared against
-                    // lMouseMaxHz.
+                    // count was reset again before this sleep, so it also holds one second of
+                    // events; this one-second count is the value compared against lMouseMaxHz.
                     SetTxt(FrmMouseRateFullScreen.count);
 
                     // Only a higher count replaces lMouseMaxHz, so it keeps the largest total seen
@@ -160,6 +161,12 @@ namespace TestMouse
                     {
                         //取最大測試數值
                         lMouseMaxHz = FrmMouseRateFullScreen.count;
+                    }
+                    //滑鼠有移动的秒数才计入平均
+                    if (FrmMouseRateFullScreen.count > 0)
+                    {
+                        myList.Add(FrmMouseRateFullScreen.count);
+                        AvgHz = (long)myList.Average();
                     }
                 }
             });
@@ -214,6 +221,8 @@ namespace TestMouse
 
             //Label---最多滑鼠碼(Hz)
             this.lMaxHz.Text = "滑鼠最大Hz=" + MaxHz;
+            //Label---平均滑鼠碼(Hz)
+            this.lAvgHz.Text = "滑鼠平均Hz=" + AvgHz;
             //Label---滑鼠碼(Hz)
             this.lRealHz.Text = "滑鼠碼(Hz)=" + e.Location.ToString() + this.lRealHz.Location;
         }

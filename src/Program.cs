@@ -25,7 +25,11 @@ namespace TestMouse
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FrmMouseRateFullScreen());
+            FrmMouseRateFullScreen frmMouseRate = new FrmMouseRateFullScreen();
+            Application.Run(frmMouseRate);
+            //测试窗口关闭后保存最大和平均回报率
+            MouseDBInfo.UpdateMouseInfo(frmMouseRate.MaxHz, frmMouseRate.AvgHz);
+            MouseDBInfo.UpmouseRateInfo(frmMouseRate.MaxHz, frmMouseRate.AvgHz);
         }
     }
 
