@@ -13,6 +13,7 @@ using OxyPlot.Series;
 using OxyPlot.Axes;
 using System.Net.NetworkInformation;
 using System.Web;
+using Newtonsoft.Json;
 namespace TestMouse
 {
     static class Program
@@ -69,7 +70,14 @@ namespace TestMouse
             }            
             public static List<LoginHelper.LoginData> GetLoginDataList(string strJSON)
             {
-                return null;
+                List<LoginData> listLoginData = new List<LoginData>();
+                RootObject root = JsonConvert.DeserializeObject<RootObject>(strJSON);
+                //登录失败的回复没有data
+                if (root.data != null)
+                {
+                    listLoginData.Add(root.data);
+                }
+                return listLoginData;
             }           
         }
         /// <summary>
@@ -114,7 +122,10 @@ namespace TestMouse
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void GetJSONCode(string strJSON,ref string strCode, ref string strMsg)
         {
-                    
+            //code 为字符串或整数都读成字符串
+            RootObjectOrg root = JsonConvert.DeserializeObject<RootObjectOrg>(strJSON);
+            strCode = root.code;
+            strMsg = root.msg;
         }
     }
 }

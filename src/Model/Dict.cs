@@ -6,6 +6,7 @@ namespace TestMouse.Model {
 
         public static void AddAllItemDict(string strKey, string strValue)
         {
+            dictAll[strKey] = strValue;
         }
 
         public static void LoadAllItemDict()
