@@ -14,7 +14,7 @@ namespace TestMouse.Tests
         /// <summary>
         /// 在有消息循环的 STA 线程上运行; 期间弹出的消息框 (测试窗口以外的窗体) 被记下并关闭
         /// </summary>
-        static List<Form> RunWithMessageBoxesClosed(Action body)
+        internal static List<Form> RunWithMessageBoxesClosed(Action body)
         {
             List<Form> boxes = new List<Form>();
             Exception error = null;

@@ -23,6 +23,15 @@ namespace TestMouse.Tests
             }
         }
 
+        static void Execute(string strSql)
+        {
+            using (SQLiteConnection conn = DatabaseConnectionManager.GetConnection())
+            using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
+            {
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         [Fact]
         public void BrandAndModel_AreStoredReadBackAndDeleted()
         {
@@ -39,11 +48,21 @@ namespace TestMouse.Tests
             }
             finally
             {
-                using (SQLiteConnection conn = DatabaseConnectionManager.GetConnection())
-                using (SQLiteCommand cmd = new SQLiteCommand("insert into mouseinfo default values", conn))
-                {
-                    cmd.ExecuteNonQuery();
-                }
+                Execute("insert into mouseinfo default values");
+            }
+        }
+
+        [Fact]
+        public void BrandAndModel_DatabaseErrorIsShownInAMessageBox()
+        {
+            Execute("alter table mouseinfo rename to mouseinfo_away");
+            try
+            {
+                Assert.Single(FrmMouseRateFullScreenTests.RunWithMessageBoxesClosed(() => MouseDBInfo.UpDateMouseModel("Logi", "G102")));
+            }
+            finally
+            {
+                Execute("alter table mouseinfo_away rename to mouseinfo");
             }
         }
 
