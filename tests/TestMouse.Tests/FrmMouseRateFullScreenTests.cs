@@ -74,20 +74,26 @@ namespace TestMouse.Tests
             {
                 FrmMouseRateFullScreen frm = new FrmMouseRateFullScreen();
                 frm.Show();
-                MoveOver(frm, 1);   // 第一次移动开始取样: 第1秒窗口
-                Pump(500);
-                MoveOver(frm, 300);
-                Pump(1000);         // 第2秒窗口: 在表单和标签上共 200 次
-                MoveOver(frm, 150);
-                MoveOver(frm.Controls["lMaxHz"], 50);
-                Pump(900);          // 第2秒检查之后
-                MoveOver(frm, 1);
+                try
+                {
+                    MoveOver(frm, 1);   // 第一次移动开始取样: 第1秒窗口
+                    Pump(500);
+                    MoveOver(frm, 300);
+                    Pump(1000);         // 第2秒窗口: 在表单和标签上共 200 次
+                    MoveOver(frm, 150);
+                    MoveOver(frm.Controls["lMaxHz"], 50);
+                    Pump(900);          // 第2秒检查之后
+                    MoveOver(frm, 1);
 
-                Assert.Equal(200, frm.MaxHz);
-                Assert.Equal(200, frm.AvgHz);
-                Assert.Equal("滑鼠最大Hz=200", frm.Controls["lMaxHz"].Text);
-                Assert.Equal("滑鼠平均Hz=200", frm.Controls["lAvgHz"].Text);
-                frm.Close();
+                    Assert.Equal(200, frm.MaxHz);
+                    Assert.Equal(200, frm.AvgHz);
+                    Assert.Equal("滑鼠最大Hz=200", frm.Controls["lMaxHz"].Text);
+                    Assert.Equal("滑鼠平均Hz=200", frm.Controls["lAvgHz"].Text);
+                }
+                finally
+                {
+                    frm.Close();    // 关闭时也结束取样线程
+                }
             });
         }
 
