@@ -105,10 +105,13 @@ namespace TestMouse
         /// <param name="lMouseHz"></param>
         public void SetTxt(long lMouseHz)
         {
-            // Reading Handle from the sampling thread touches the form off the UI thread; these
-            // lines only write debug output.
-            System.Diagnostics.Debug.WriteLine(this.Handle + "滑鼠測速(Hz):" + lMouseHz);
-            System.Diagnostics.Debug.WriteLine(this.Height + "滑鼠測速(Hz):" + lMouseHz);
+            // The sampling thread calls this, so the debug output, which reads Handle, runs on
+            // the UI thread.
+            this.BeginInvoke(new Action(() =>
+            {
+                System.Diagnostics.Debug.WriteLine(this.Handle + "滑鼠測速(Hz):" + lMouseHz);
+                System.Diagnostics.Debug.WriteLine(this.Height + "滑鼠測速(Hz):" + lMouseHz);
+            }));
         }
 
         /// <summary>
@@ -140,15 +143,15 @@ namespace TestMouse
                 while (true)
                 {
                     // Resetting before each sleep makes count the number of move events in the
-                    // following window; MouseMove increments it on the UI thread without locking.
-                    FrmMouseRateFullScreen.count = 0;
+                    // following window; MouseMove increments it on the UI thread, both atomically.
+                    Interlocked.Exchange(ref FrmMouseRateFullScreen.count, 0);
                     //第1秒检查
                     Thread.Sleep(1000);
                     // At the first check count holds one second of events, so 500 moves gives a
                     // rate of 500 Hz.
                     SetTxt(FrmMouseRateFullScreen.count);
 
-                    FrmMouseRateFullScreen.count = 0;
+                    Interlocked.Exchange(ref FrmMouseRateFullScreen.count, 0);
                     //第2秒检查
                     Thread.Sleep(1000);
                     // count was reset again before this sleep, so it also holds one second of
@@ -197,7 +200,7 @@ namespace TestMouse
 
         private void count_plus(object sender, MouseEventArgs e)
         {
-            FrmMouseRateFullScreen.count++;
+            Interlocked.Increment(ref FrmMouseRateFullScreen.count);
         }
 
         /// <summary>
@@ -207,7 +210,7 @@ namespace TestMouse
         /// <param name="e"></param>
         private void Form2_MouseMove(object sender, MouseEventArgs e)
         {
-            Graphics.FromHwnd(this.Handle);
+            Graphics.FromHwnd(this.Handle).Dispose();
 
             // The first mouse move starts sampling, so the timing begins only once the mouse is
             // moving over the form.
@@ -217,7 +220,7 @@ namespace TestMouse
                 bIsBegin = true;
             }
             // Each MouseMove event counts as one mouse report in the current window.
-            FrmMouseRateFullScreen.count++;
+            Interlocked.Increment(ref FrmMouseRateFullScreen.count);
 
             //Label---最多滑鼠碼(Hz)
             this.lMaxHz.Text = "滑鼠最大Hz=" + MaxHz;
@@ -270,6 +273,8 @@ namespace TestMouse
             // disposing is false.
             foreach (Control c in Controls)
                 c.Dispose();
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -30,9 +30,9 @@ namespace TestMouse
 
 
                             // There is no WHERE clause, so every row in mouseinfo gets this brand
-                            // and model. On an empty table zero rows change and nothing is
-                            // inserted.
-                            strSql = "update mouseinfo set mouse_brand= @mouse_brand , mouse_model=@mouse_model";
+                            // and model. When the select finds no row, one is inserted.
+                            strSql = reader.Read() ? "update mouseinfo set mouse_brand= @mouse_brand , mouse_model=@mouse_model"
+                                : "insert into mouseinfo (mouse_brand, mouse_model) values (@mouse_brand, @mouse_model)";
                             using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
                             {
                                 cmd.Parameters.AddWithValue("@mouse_brand", strMouseBrand);
@@ -93,8 +93,8 @@ namespace TestMouse
         {
             using (SQLiteConnection conn = DatabaseConnectionManager.GetConnection())
             {
-                // This removes every row, so the update methods here change nothing until a row
-                // exists again.
+                // This removes every row, so the rate, DPI and smoothness updates here change
+                // nothing until UpDateMouseModel inserts a row again.
                 string commandText = "delete from mouseinfo";
                 using (SQLiteCommand cmd = new SQLiteCommand(commandText, conn))
                 {
@@ -195,8 +195,9 @@ namespace TestMouse
                         {
                             string strSql;
                             // This is the same brand/model update as UpDateMouseModel, applied to
-                            // every row of the offline table mouselineinfo.
-                            strSql = "update mouselineinfo set mouse_brand= @mouse_brand , mouse_model=@mouse_model";
+                            // every row of the offline table mouselineinfo, or an insert when it has none.
+                            strSql = reader.Read() ? "update mouselineinfo set mouse_brand= @mouse_brand , mouse_model=@mouse_model"
+                                : "insert into mouselineinfo (mouse_brand, mouse_model) values (@mouse_brand, @mouse_model)";
                             using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
                             {
                                 cmd.Parameters.AddWithValue("@mouse_brand", strMouseBrand);
@@ -233,8 +234,9 @@ namespace TestMouse
                         {
                             string strSql;
                             // This is the same update for the automated offline table
-                            // mouse_line_auto, again on every row.
-                            strSql = "update mouse_line_auto set mouse_brand= @mouse_brand , mouse_model=@mouse_model";
+                            // mouse_line_auto, again on every row, or an insert when it has none.
+                            strSql = reader.Read() ? "update mouse_line_auto set mouse_brand= @mouse_brand , mouse_model=@mouse_model"
+                                : "insert into mouse_line_auto (mouse_brand, mouse_model) values (@mouse_brand, @mouse_model)";
                             using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
                             {
                                 cmd.Parameters.AddWithValue("@mouse_brand", strMouseBrand);

@@ -1,4 +1,4 @@
--- 程序数据库的表结构: 只含 MouseDBInfo 读写的列, 每张表一行 (所有写入都是更新).
+-- 程序数据库的表结构: 只含 MouseDBInfo 读写的列, 每张表一行 (品牌型号在表空时插入, 其余写入都是更新).
 CREATE TABLE mouseinfo (
     mouse_brand TEXT,
     mouse_model TEXT,

@@ -70,6 +70,8 @@ namespace TestMouse.Tests
         [Fact]
         public void MovesInTwoSamplingWindows_GiveTheOneSecondCountAsMaxAndAverage()
         {
+            // 与在调试器下运行时相同: 取样线程访问窗体句柄会被拒绝
+            Control.CheckForIllegalCrossThreadCalls = true;
             RunWithMessageBoxesClosed(() =>
             {
                 FrmMouseRateFullScreen frm = new FrmMouseRateFullScreen();
@@ -93,6 +95,7 @@ namespace TestMouse.Tests
                 finally
                 {
                     frm.Close();    // 关闭时也结束取样线程
+                    Control.CheckForIllegalCrossThreadCalls = false;
                 }
             });
         }

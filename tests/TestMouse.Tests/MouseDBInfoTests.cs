@@ -40,15 +40,16 @@ namespace TestMouse.Tests
             Assert.Equal("G102", MouseDBInfo.GetMouseModel());
 
             MouseDBInfo.DelMouseModel();
+            Assert.Null(MouseDBInfo.GetMouseModel());
             try
             {
-                // 没有行时, 更新不会插入新行, 读取返回 null
+                // 没有行时插入一行
                 MouseDBInfo.UpDateMouseModel("Razer", "Viper");
-                Assert.Null(MouseDBInfo.GetMouseModel());
+                Assert.Equal("Viper", MouseDBInfo.GetMouseModel());
             }
             finally
             {
-                Execute("insert into mouseinfo default values");
+                Execute("delete from mouseinfo; insert into mouseinfo default values");
             }
         }
 
@@ -94,6 +95,7 @@ namespace TestMouse.Tests
         [Fact]
         public void OfflineBrandAndModel_AreStoredInTheirTables()
         {
+            Execute("delete from mouselineinfo; delete from mouse_line_auto"); // 没有行时插入一行
             MouseDBInfo.UpDateLineMouseModel("Zowie", "EC2");
             MouseDBInfo.UpDateLineAutoMouseModel("Pulsar", "X2");
             Assert.Equal(new object[] { "Zowie", "EC2" }, ReadRow("select mouse_brand, mouse_model from mouselineinfo"));
