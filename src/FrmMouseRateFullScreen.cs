@@ -144,31 +144,31 @@ namespace TestMouse
                 {
                     // Resetting before each sleep makes count the number of move events in the
                     // following window; MouseMove increments it on the UI thread, both atomically.
-                    Interlocked.Exchange(ref FrmMouseRateFullScreen.count, 0);
+                    Interlocked.Exchange(ref count, 0);
                     //第1秒检查
                     Thread.Sleep(1000);
                     // At the first check count holds one second of events, so 500 moves gives a
                     // rate of 500 Hz.
-                    SetTxt(FrmMouseRateFullScreen.count);
+                    SetTxt(count);
 
-                    Interlocked.Exchange(ref FrmMouseRateFullScreen.count, 0);
+                    Interlocked.Exchange(ref count, 0);
                     //第2秒检查
                     Thread.Sleep(1000);
                     // count was reset again before this sleep, so it also holds one second of
                     // events; this one-second count is the value compared against lMouseMaxHz.
-                    SetTxt(FrmMouseRateFullScreen.count);
+                    SetTxt(count);
 
                     // Only a higher count replaces lMouseMaxHz, so it keeps the largest total seen
                     // while the form is open.
-                    if (FrmMouseRateFullScreen.count > this.lMouseMaxHz)
+                    if (count > this.lMouseMaxHz)
                     {
                         //取最大測試數值
-                        lMouseMaxHz = FrmMouseRateFullScreen.count;
+                        lMouseMaxHz = count;
                     }
                     //滑鼠有移动的秒数才计入平均
-                    if (FrmMouseRateFullScreen.count > 0)
+                    if (count > 0)
                     {
-                        myList.Add(FrmMouseRateFullScreen.count);
+                        myList.Add(count);
                         AvgHz = (long)myList.Average();
                     }
                 }
@@ -184,7 +184,7 @@ namespace TestMouse
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
             //关闭打开的窗口释放数据  避免再次打开出现数值异常
-            FrmMouseRateFullScreen.count = 0;
+            count = 0;
             // Waiting up to 50 ms gives the thread a chance to finish before Abort is used; the
             // loop itself never ends.
             if (show_fps != null&& show_fps.Join(50) == false)
@@ -200,7 +200,7 @@ namespace TestMouse
 
         private void count_plus(object sender, MouseEventArgs e)
         {
-            Interlocked.Increment(ref FrmMouseRateFullScreen.count);
+            Interlocked.Increment(ref count);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace TestMouse
                 bIsBegin = true;
             }
             // Each MouseMove event counts as one mouse report in the current window.
-            Interlocked.Increment(ref FrmMouseRateFullScreen.count);
+            Interlocked.Increment(ref count);
 
             //Label---最多滑鼠碼(Hz)
             this.lMaxHz.Text = "滑鼠最大Hz=" + MaxHz;
@@ -238,7 +238,7 @@ namespace TestMouse
         private void FrmMouseRate_FormClosed(object sender, FormClosedEventArgs e)
         {
             //关闭打开的窗口释放数据  避免再次打开出现数值异常
-            FrmMouseRateFullScreen.count = 0;
+            count = 0;
         }
 
         /// <summary>
