@@ -6,9 +6,7 @@ using OxyPlot;
 using UsbDevicesDotNet;
 using Quartz;
 using Quartz.Impl;
-#pragma warning disable 0105
 using System.Resources;
-#pragma warning restore 0105
 using OxyPlot.Series;
 using OxyPlot.Axes;
 using System.Net.NetworkInformation;
